@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using FifaLibrary08;
 using Xunit;
 
 namespace FifaLibrary08.Tests {
